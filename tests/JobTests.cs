@@ -3,7 +3,9 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading.Tasks;
+using System.Web;
 using System.Xml;
+using Ilbo.Callouts.Example;
 using Plf.Ramco.WebCallout.Interface;
 using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
@@ -387,6 +389,35 @@ namespace Ilbo.Callouts.Tests
             Assert.True(c.PreProcess3_ErrHdlr(ref d, ref ex) && c.PreProcess3_ErrHdlr(ref h, ref ex));
             AssertUnchanged(d, h);
             AssertUnchanged(ex);
+        }
+
+        [Theory, MemberData(nameof(Classes))]
+        public void J17_ErrorReporting_AddsOneEntryToTheSessionMessages(string name)
+        {
+            var callout = Create(name);
+            var manager = new SessionManager();
+            var entries = ((Message)manager.GetMessageObject()).Entries;
+            var label = "ep_ui_prf : GetControl(sControlID = \"btnSave\")";
+            Action report = () => callout.GetType().GetMethod("FillMessageObject").Invoke(callout, new object[] { label, "ILBO0004", "failed" });
+            try
+            {
+                HttpContext.Current = null;
+                report();
+                Assert.Empty(entries);
+
+                HttpContext.Current = Program.CreateContext(manager);
+                HttpContext.Current.Session.Remove("SessionManager");
+                report();
+                Assert.Empty(entries);
+
+                HttpContext.Current = Program.CreateContext(manager);
+                report();
+                Assert.Equal(new[] { "ILBO0004", "failed", label, "", "5" }, Assert.Single(entries));
+            }
+            finally
+            {
+                HttpContext.Current = null;
+            }
         }
     }
 }
