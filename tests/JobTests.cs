@@ -83,7 +83,8 @@ namespace Ilbo.Callouts.Tests
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
             var d = dictionary; var h = hashtable; var ex = error;
-            ISessionManager manager = null;
+            ISessionManager manager = new SessionManager();
+            var originalManager = manager;
             var context = (IContext)callout;
             c.AddViewInfo_Start(ref d);
             c.AddViewInfo_Start(ref h);
@@ -95,7 +96,7 @@ namespace Ilbo.Callouts.Tests
             c.AddViewInfo_ErrHdlr(ref h, ref manager, ref context, ref ex);
             AssertUnchanged(d, h);
             AssertUnchanged(ex);
-            Assert.Null(manager);
+            Assert.Same(originalManager, manager);
             Assert.Same(callout, context);
         }
 
@@ -283,7 +284,8 @@ namespace Ilbo.Callouts.Tests
             var c = (IIlboCallOut)callout;
             var d = dictionary; var h = hashtable; var ex = error;
             var context = (IContext)callout;
-            ISessionManager manager = null; IMessage message = null;
+            ISessionManager manager = new SessionManager(); IMessage message = manager.GetMessageObject();
+            var originals = new object[] { manager, message };
             IScreenObjectLauncher launcher = null; IDataBroker broker = null;
             var serviceResult = true;
             string url;
@@ -304,6 +306,7 @@ namespace Ilbo.Callouts.Tests
             Assert.True(c.PerformTask_ErrHdlr("btnSave", "click", "", out url, ref h, ref ex)); urls.Add(url);
             Assert.All(urls, u => Assert.Equal("", u));
             Assert.Same(callout, context);
+            Assert.Equal(originals, new object[] { manager, message });
             Assert.True(serviceResult);
             AssertUnchanged(d, h);
             AssertUnchanged(ex);
@@ -329,7 +332,8 @@ namespace Ilbo.Callouts.Tests
             var c = (IIlboCallOut)callout;
             var d = dictionary; var ex = error;
             var context = (IContext)callout;
-            ISessionManager manager = null; IMessage message = null;
+            ISessionManager manager = new SessionManager(); IMessage message = manager.GetMessageObject();
+            var originals = new object[] { manager, message };
             IScreenObjectLauncher launcher = null; IDataBroker broker = null;
             var serviceResult = true;
             AsyncCallback callback = ar => { };
@@ -347,6 +351,7 @@ namespace Ilbo.Callouts.Tests
             Assert.True(c.EndPerformTask_End(result, ref d, ref context, ref manager, ref message, ref launcher, ref broker, ref serviceResult));
             Assert.True(c.EndPerformTask_ErrHdlr(result, ref d, ref ex));
             Assert.Same(callout, context);
+            Assert.Equal(originals, new object[] { manager, message });
             Assert.True(serviceResult);
             AssertUnchanged(d, hashtable);
             AssertUnchanged(ex);
