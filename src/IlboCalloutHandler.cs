@@ -95,7 +95,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -741,7 +741,7 @@ namespace Ilbo.Callouts
             try
             {
                 
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -753,7 +753,7 @@ namespace Ilbo.Callouts
         {
             try
             {                
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -767,7 +767,7 @@ namespace Ilbo.Callouts
         {
             try
             {                
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -779,7 +779,7 @@ namespace Ilbo.Callouts
         {
             try
             {                
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -792,7 +792,7 @@ namespace Ilbo.Callouts
         {
             try
             {                
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {
@@ -804,7 +804,7 @@ namespace Ilbo.Callouts
         {
             try
             {                
-                return (long)1;
+                return 1;
             }
             catch (Exception e)
             {

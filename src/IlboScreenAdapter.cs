@@ -2133,7 +2133,7 @@ namespace Ilbo.Callouts
 			try
 			{
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage IMsg = (IMessage)ISManager.GetMessageObject();
+				IMessage IMsg = ISManager.GetMessageObject();
 				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch(Exception )
