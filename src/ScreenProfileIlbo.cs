@@ -134,9 +134,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                IGlobalVariable VarObj = null;
-                
-                return VarObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -307,11 +305,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                // Starts empty and is returned unchanged, which decides the method's result for
-                // every sTabName.
-                string strApplicationURL = "";
-                
-                return strApplicationURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -351,9 +345,7 @@ namespace Ilbo.Callouts
 
                 // The bool is boxed into an object on return, so callers receive the object true,
                 // not a typed bool.
-                bool temporaryReturn = true;
-                
-                return temporaryReturn;
+                return true;
 
 
             }
@@ -1336,11 +1328,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                // Declared null and returned unchanged, which makes null the result for every
-                // sVariable.
-                IGlobalVariable VarObj = null;
-                
-                return VarObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1356,9 +1344,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                IGlobalVariable VarObj = null;
-                
-                return VarObj;
+                return null;
             }
             catch (Exception ex)
             {
@@ -2562,10 +2548,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                // The URL starts empty and is returned as is, so every call yields "".
-                string strApplicationURL = "";
-                
-                return strApplicationURL;
+                return "";
 
 
             }
@@ -2584,9 +2567,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                string strApplicationURL = "";
-                
-                return strApplicationURL;
+                return "";
 
 
             }
@@ -2606,10 +2587,7 @@ namespace Ilbo.Callouts
         {
             try
             {
-                string strApplicationURL = "";
-                
-
-                return strApplicationURL;
+                return "";
 
 
             }
