@@ -65,10 +65,9 @@ namespace Ilbo.Callouts
 			}
 			catch(Exception ex)
 			{
-				string[] localString = {"ep_ui_prf : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \""
+							+ sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+							"ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1303,10 +1302,9 @@ namespace Ilbo.Callouts
 			}
 			catch(Exception ex)
 			{
-				string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-					sTabName, "\", nodeScreenInfo =\"" , 
-					nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+				FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+							+ sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+							"ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1319,10 +1317,9 @@ namespace Ilbo.Callouts
             }
             catch (Exception ex)
             {
-                string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-                FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+                FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+                            + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+                            "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1335,10 +1332,9 @@ namespace Ilbo.Callouts
 			}
 			catch(Exception ex)
 			{
-				string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+				FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+							+ sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+							"ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
 		}
@@ -1351,10 +1347,9 @@ namespace Ilbo.Callouts
             }
             catch (Exception ex)
             {
-                string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-                FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+                FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+                            + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+                            "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1367,10 +1362,9 @@ namespace Ilbo.Callouts
 			}
 			catch(Exception ex)
 			{
-				string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+				FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+							+ sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+							"ILBO0010", ex.Message);
 				throw new Exception(ex.Message, ex);
 			}
         }
@@ -1383,10 +1377,9 @@ namespace Ilbo.Callouts
             }
             catch (Exception ex)
             {
-                string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-                FillMessageObject(string.Concat(localString), "ILBO0010", ex.Message);
+                FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+                            + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+                            "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1399,10 +1392,9 @@ namespace Ilbo.Callouts
 			}
 			catch(Exception exp)
 			{
-				string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-				FillMessageObject(string.Concat(localString), "ILBO0010", exp.Message);
+				FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+							+ sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+							"ILBO0010", exp.Message);
 				throw new Exception(exp.Message, exp);
 			}
         }
@@ -1415,10 +1407,9 @@ namespace Ilbo.Callouts
             }
             catch (Exception exp)
             {
-                string[] localString = {"IlboScreenAdapter : UpdateScreenData(sTabName = \"", 
-									   sTabName, "\", nodeScreenInfo =\"" , 
-									   nodeScreenInfo.OuterXml, "\")"};
-                FillMessageObject(string.Concat(localString), "ILBO0010", exp.Message);
+                FillMessageObject("IlboScreenAdapter : UpdateScreenData(sTabName = \""
+                            + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")",
+                            "ILBO0010", exp.Message);
                 throw new Exception(exp.Message, exp);
             }
         }
