@@ -2048,7 +2048,7 @@ namespace Ilbo.Callouts
 
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
             }
-            catch (System.Exception exx) { }
+            catch (System.Exception) { }
         }
 
 
