@@ -47,7 +47,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J1_ScreenConstruction_ReturnsTrue(string name)
+        public void ScreenConstruction_ReturnsTrue(string name)
         {
             var c = (IIlboCallOut)Create(name);
             var d = dictionary; var h = hashtable;
@@ -63,7 +63,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J2_ControlInitialisation_LeavesItems(string name)
+        public void ControlInitialisation_LeavesItems(string name)
         {
             var c = (IIlboCallOut)Create(name);
             var d = dictionary; var h = hashtable; var ex = error;
@@ -78,7 +78,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J3_ViewInformation_LeavesArguments(string name)
+        public void ViewInformation_LeavesArguments(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -101,7 +101,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J4_ControlReset_Returns(string name)
+        public void ControlReset_Returns(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -118,7 +118,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J5_ControlLookup_ReturnsNull(string name)
+        public void ControlLookup_ReturnsNull(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -137,7 +137,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J6_GlobalVariables_ReturnNull(string name)
+        public void GlobalVariables_ReturnNull(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -151,7 +151,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J7_DataItems_KeepNoValue(string name)
+        public void DataItems_KeepNoValue(string name)
         {
             var callout = Create(name);
             var ilbo = (IILBO)callout;
@@ -186,7 +186,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J8_ContextValues_GetReturnsTrue(string name)
+        public void ContextValues_GetReturnsTrue(string name)
         {
             var callout = Create(name);
             var context = (IContext)callout;
@@ -215,7 +215,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J9_ScreenData_LeavesNode(string name)
+        public void ScreenData_LeavesNode(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -245,7 +245,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J10_TaskData_LeavesNode(string name)
+        public void TaskData_LeavesNode(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -263,7 +263,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J11_DisplayUrl_IsEmpty(string name)
+        public void DisplayUrl_IsEmpty(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -278,7 +278,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J12_TaskExecution_ReturnsTrueAndEmptyUrl(string name)
+        public void TaskExecution_ReturnsTrueAndEmptyUrl(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -313,7 +313,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J13_ServiceExecution_ReturnsTrue(string name)
+        public void ServiceExecution_ReturnsTrue(string name)
         {
             var c = (IIlboCallOut)Create(name);
             var ex = error;
@@ -326,7 +326,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J14_AsynchronousTask_ReturnsTrue(string name)
+        public void AsynchronousTask_ReturnsTrue(string name)
         {
             var callout = Create(name);
             var c = (IIlboCallOut)callout;
@@ -358,7 +358,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J15_AsynchronousService_ReturnsTrue(string name)
+        public void AsynchronousService_ReturnsTrue(string name)
         {
             var c = (IIlboCallOut)Create(name);
             var ex = error;
@@ -374,7 +374,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J16_PreProcessing_ReturnsTrue(string name)
+        public void PreProcessing_ReturnsTrue(string name)
         {
             var callout = Create(name);
             var ilbo = (IILBO)callout;
@@ -397,7 +397,7 @@ namespace Ilbo.Callouts.Tests
         }
 
         [Theory, MemberData(nameof(Classes))]
-        public void J17_ErrorReporting_AddsOneEntryToTheSessionMessages(string name)
+        public void ErrorReporting_AddsOneEntryToTheSessionMessages(string name)
         {
             var callout = Create(name);
             var manager = new SessionManager();
